@@ -231,17 +231,17 @@ namespace ChildrensGrowthPercentile
             {
                 if (a_dSex == a_dData[i])
                 {
-                    // The match must also have a preceding record whose key is below a_dAgainst.
-                    // The closest record at or above the value is used as it stands, with no
-                    // interpolation between rows.
+                    // The match must also equal its key or have a preceding record whose key is
+                    // below a_dAgainst. The closest record at or above the value is used as it
+                    // stands, with no interpolation between rows.
                     if (a_dAgainst <= a_dData[i + 1])
                     {
-                        // The table's first record never matches, so a value equal to its key (age
-                        // 0 in the length table) returns -0.01. For the first record of the second
-                        // sex, the row before it belongs to the other sex.
-                        if (i >= 5)
+                        // The first record of a sex has no row of that sex before it (for the
+                        // second sex, the row before belongs to the other sex), so it matches only
+                        // a value equal to its key, such as age 0 in the length table.
+                        if (i >= 5 || a_dAgainst == a_dData[i + 1])
                         {
-                            if (a_dAgainst > a_dData[i - 4])
+                            if (a_dAgainst == a_dData[i + 1] || a_dAgainst > a_dData[i - 4])
                             {
                                 double dPercentage = 0;
 
@@ -261,7 +261,7 @@ namespace ChildrensGrowthPercentile
                                 // 123.
                                 if (dZScoreTimes100 < 0)
                                 {
-                                    dZScoreTimes100 = Math.Ceiling(dZScoreTimes100);
+                                    dZScoreTimes100 = Math.Ceiling(Math.Max(dZScoreTimes100, -310));
                                     iIndex = Convert.ToInt32(dZScoreTimes100);
                                     iIndex = iIndex * -1;
                                     // Negative z uses the symmetry P(-z) = 1 - P(z). Beyond index

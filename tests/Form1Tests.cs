@@ -80,14 +80,17 @@ namespace ChildrensGrowthPercentile.Tests
         {
             Form1 form = new Form1();
             // A value equal to the table's first key, and to the first key of the second sex,
-            // matches no row.
-            Assert.Equal(-0.01, form.GetPercentage(50, 0, 1, LengthForAgeInfant.DATA));
-            Assert.Equal(-0.01, form.GetPercentage(50, 0, 2, LengthForAgeInfant.DATA));
+            // matches that row: length 50 at age 0 gives z 0.004 (boys, P(0.00) 0.5000) and
+            // 0.284 (girls, P(0.28) 0.6103).
+            Assert.Equal(50, form.GetPercentage(50, 0, 1, LengthForAgeInfant.DATA));
+            Assert.Equal(61.03, form.GetPercentage(50, 0, 2, LengthForAgeInfant.DATA));
             // Beyond the table's rows of that sex.
             Assert.Equal(-0.01, form.GetPercentage(10, 104, 1, WeightForLengthInfant.DATA));
-            // Weight 40 and 5 at 30 months (infant row 30.5) give z 8.0 and -11.2, past 3.09.
+            // Weight 40, 5 and 0 at 30 months (infant row 30.5) give z 8.0, -11.2 and minus
+            // infinity, past 3.09.
             Assert.Equal(100, form.GetPercentage(40, 30, 1, WeightForAgeInfant.DATA));
             Assert.Equal(0, form.GetPercentage(5, 30, 1, WeightForAgeInfant.DATA));
+            Assert.Equal(0, form.GetPercentage(0, 30, 1, WeightForAgeInfant.DATA));
         }
     }
 }
