@@ -29,7 +29,7 @@ namespace ChildrensGrowthPercentile
             double dWeight = -0.1;
             // A one-element array lets each Update method append to the same string. An empty
             // string at the end means no table produced a result.
-            string[] m_sResults = {""};
+            string[] sResults = {""};
 
             // 1 and 2 must equal the sex codes in the first column of the data tables.
             if (MaleRadioButton.Checked == true)
@@ -96,52 +96,52 @@ namespace ChildrensGrowthPercentile
             if ((dWeight >= 0) && (dStature >= 24) && (dAge >= 24) && (dAge <= 240.5))
             {
                 dBMI = (dWeight) / (dStature * dStature / 10000.0);
-                UpdateBMIForAge(dBMI, dAge, dSex, m_sResults);
+                UpdateBMIForAge(dBMI, dAge, dSex, sResults);
             }
                       
             // These age limits gate which table is consulted. A value outside a table's rows still
             // yields no result from GetPercentage.
             if ((dHeadCircumference >= 0) && (dAge >= 0) && (dAge <= 36))
             {                
-                UpdateHeadForAge(dHeadCircumference, dAge, dSex, m_sResults);
+                UpdateHeadForAge(dHeadCircumference, dAge, dSex, sResults);
             }
             if ((dAge >= 0) && (dAge <= 35.5) && (dLength >= 0))
             {                
-                UpdateLengthForAge(dLength, dAge, dSex, m_sResults);
+                UpdateLengthForAge(dLength, dAge, dSex, sResults);
             }
             if ((dAge >= 24) && (dAge <= 240) && (dStature >= 0))
             {                
-                UpdateStatureForAge(dStature, dAge, dSex, m_sResults);
+                UpdateStatureForAge(dStature, dAge, dSex, sResults);
             }
             // The weight-for-age tables are split at 36 months: below 36 uses the infant table, 36
             // and above uses the other.
             if ((dAge >= 36) && (dAge <= 240) && (dWeight >= 0))
             {                
-                UpdateWeightForAge(dWeight, dAge, dSex, m_sResults);
+                UpdateWeightForAge(dWeight, dAge, dSex, sResults);
             }
             if ((dAge < 36) && (dAge >= 0) && (dWeight >= 0))
             {             
-                UpdateWeightForAgeInfant(dWeight, dAge, dSex, m_sResults);
+                UpdateWeightForAgeInfant(dWeight, dAge, dSex, sResults);
             }
             // Weight-for-length is looked up by length, not age. Age only decides whether this
             // table applies.
             if ((dAge >= 0) && (dAge <= 35.5) && (dWeight >= 0) && (dLength >= 0))
             {              
-                UpdateWeightForLengthInfant(dWeight, dLength, dSex, m_sResults);
+                UpdateWeightForLengthInfant(dWeight, dLength, dSex, sResults);
             }
             if ((dAge >= 24) && (dAge <= 60) && (dWeight >= 0) && (dStature >= 0))
             {              
-                UpdateWeightForStature(dWeight, dStature, dSex, m_sResults);
+                UpdateWeightForStature(dWeight, dStature, dSex, sResults);
             }          
 
             // Only reached when every lookup was skipped or returned -0.01.
-            if (m_sResults[0] == string.Empty)
+            if (sResults[0] == string.Empty)
             {
-                m_sResults[0] = "No results available, Verify the values you inserted." +
+                sResults[0] = "No results available, Verify the values you inserted." +
                     "\nFor Example Age must be between 0 and 240 months.";
             }
 
-            ResultsLbl.Text = m_sResults[0];
+            ResultsLbl.Text = sResults[0];
         }
 
         public void UpdateBMIForAge(double a_dBMI, double a_dAge, double a_dSex, 
