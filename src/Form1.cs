@@ -251,9 +251,9 @@ namespace ChildrensGrowthPercentile
                                 
                                 // LMS z-score: z = ((X/M)^L - 1) / (L*S). With X = 80, M =
                                 // 79.4273405, L = -0.291974772, S = 0.039063356, z is about 0.18.
-                                double dZScoreOld = (a_dChecking / dM);
-                                double dZScoreNew = ((Math.Pow(dZScoreOld, dL) - 1) / (dL * dS));
-                                double dZScoreTimes100 = dZScoreNew * 100;
+                                double dRatioToMedian = (a_dChecking / dM);
+                                double dZScore = ((Math.Pow(dRatioToMedian, dL) - 1) / (dL * dS));
+                                double dZScoreTimes100 = dZScore * 100;
                                 int iIndex;
 
                                 // z*100 is truncated toward zero to index ZTable.DATA, which is
