@@ -273,7 +273,7 @@ namespace ChildrensGrowthPercentile
                                 }
                                 else
                                 {
-                                    dZScoreTimes100 = Math.Floor(dZScoreTimes100);
+                                    dZScoreTimes100 = Math.Floor(Math.Min(dZScoreTimes100, 310));
                                     iIndex = Convert.ToInt32(dZScoreTimes100);
                                     if (iIndex <= 309)
                                         dPercentage = ZTable.DATA[iIndex] * 100;

@@ -87,10 +87,11 @@ namespace ChildrensGrowthPercentile.Tests
             // Beyond the table's rows of that sex.
             Assert.Equal(-0.01, form.GetPercentage(10, 104, 1, WeightForLengthInfant.DATA));
             // Weight 40, 5 and 0 at 30 months (infant row 30.5) give z 8.0, -11.2 and minus
-            // infinity, past 3.09.
+            // infinity, and head 10000000 (row 30.5) z about 1.5E+13, all past 3.09.
             Assert.Equal(100, form.GetPercentage(40, 30, 1, WeightForAgeInfant.DATA));
             Assert.Equal(0, form.GetPercentage(5, 30, 1, WeightForAgeInfant.DATA));
             Assert.Equal(0, form.GetPercentage(0, 30, 1, WeightForAgeInfant.DATA));
+            Assert.Equal(100, form.GetPercentage(10000000, 30, 1, HeadCircumferenceForAge.DATA));
         }
     }
 }
